@@ -76,8 +76,10 @@ public class Render: PrintDocument {
 		base.OnPrintPage(e);
 		if (this.strony == null)
 			this.strony = this.Rozloz(e.Graphics, e.MarginBounds);
-		if (!base.PrintController.IsPreview && Type.GetType("Mono.Runtime") != null)
+		if (!base.PrintController.IsPreview && Type.GetType("Mono.Runtime") != null) {
+			e.Graphics.ResetTransform();
 			e.Graphics.ScaleTransform(0.72f, 0.72f);
+		}
 		foreach (Element element in this.strony[this.strona])
 			e.Graphics.DrawString(element.Tekst, element.Czcionka, Brushes.Black, element.X, element.Y, FORMAT);
 		this.strona++;
@@ -88,32 +90,50 @@ public class Render: PrintDocument {
 		List<List<Element>> wynik = new List<List<Element>>();
 		List<Element> biezaca = new List<Element>();
 		wynik.Add(biezaca);
-		float wysokosc = DefaultFont.GetHeight(g), x = 0, y = 0, margines = 0;
+		float wysokosc = DefaultFont.GetHeight(g), x = 0, y = 0, margines = 0, poczatek = 0;
+		int slowo = 0;
 		foreach (Element element in this.elementy) {
 			if (element.Rodzaj == Rodzaj.Margines)
 				margines = x;
 			if (element.Rodzaj == Rodzaj.BezMarginesu)
 				margines = 0;
-			foreach (Match slowo in Regex.Matches(element.Tekst, "\n|[^ \n]+ *| +")) {
-				bool nowaLinia = slowo.Value == "\n";
-				if (nowaLinia || (x > margines && x + g.MeasureString(slowo.Value.TrimEnd(' '), element.Czcionka, PointF.Empty, FORMAT).Width > obszar.Width)) {
-					x = margines;
+			foreach (Match czesc in Regex.Matches(element.Tekst, "\n|[^ \n]+ *| +")) {
+				bool nowaLinia = czesc.Value == "\n";
+				if (nowaLinia) {
+					poczatek = x;
+					slowo = biezaca.Count;
+				}
+				if (nowaLinia || (poczatek > margines && x + g.MeasureString(czesc.Value.TrimEnd(' '), element.Czcionka, PointF.Empty, FORMAT).Width > obszar.Width)) {
+					List<Element> przeniesione = biezaca.GetRange(slowo, biezaca.Count - slowo);
+					biezaca.RemoveRange(slowo, przeniesione.Count);
 					y += wysokosc;
 					if (y + wysokosc > obszar.Height) {
 						biezaca = new List<Element>();
 						wynik.Add(biezaca);
 						y = 0;
 					}
+					slowo = biezaca.Count;
+					foreach (Element przeniesiony in przeniesione) {
+						przeniesiony.X -= poczatek - margines;
+						przeniesiony.Y = obszar.Top + y;
+						biezaca.Add(przeniesiony);
+					}
+					x -= poczatek - margines;
+					poczatek = margines;
 					if (nowaLinia)
 						continue;
 				}
 				Element napis = new Element();
-				napis.Tekst = slowo.Value;
+				napis.Tekst = czesc.Value;
 				napis.Czcionka = element.Czcionka;
 				napis.X = obszar.Left + x;
 				napis.Y = obszar.Top + y;
 				biezaca.Add(napis);
-				x += g.MeasureString(slowo.Value, element.Czcionka, PointF.Empty, FORMAT).Width;
+				x += g.MeasureString(czesc.Value, element.Czcionka, PointF.Empty, FORMAT).Width;
+				if (czesc.Value.EndsWith(" ")) {
+					poczatek = x;
+					slowo = biezaca.Count;
+				}
 			}
 		}
 		return wynik;
