@@ -5,50 +5,56 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 public class DataMap {
+	private class Wpis {
+		public string Klucz;
+		public Control Kontrolka;
+		public Type Typ;
+	}
+
 	private AbstractDataModule modul;
-	private List<string> klucze = new List<string>();
-	private List<Control> kontrolki = new List<Control>();
-	private List<Type> typy = new List<Type>();
+	private List<Wpis> wpisy = new List<Wpis>();
 
 	public DataMap(AbstractDataModule modul) {
 		this.modul = modul;
 	}
 
 	public void Register(string key, Control control, Type type) {
-		this.klucze.Add(key);
-		this.kontrolki.Add(control);
-		this.typy.Add(type);
+		Wpis wpis = new Wpis();
+		wpis.Klucz = key;
+		wpis.Kontrolka = control;
+		wpis.Typ = type;
+		this.wpisy.Add(wpis);
 	}
 
 	public void Get() {
-		for (int i = 0; i < this.klucze.Count; i++) {
-			Control control = this.kontrolki[i];
-			if (this.typy[i] == typeof(RadioButton))
-				this.modul[this.klucze[i]] = this.modul.GetRadioData(control);
-			else if (this.typy[i] == typeof(CheckBox))
-				this.modul[this.klucze[i]] = this.modul.GetCheckBoxData(control);
-			else if (this.typy[i] == typeof(string))
-				this.modul[this.klucze[i]] = control.Text;
-			else if (this.typy[i] == typeof(int))
-				this.modul[this.klucze[i]] = (int)((NumericUpDown)control).Value;
-			else if (this.typy[i] == typeof(bool))
-				this.modul[this.klucze[i]] = ((CheckBox)control).Checked;
+		foreach (Wpis wpis in this.wpisy) {
+			Control control = wpis.Kontrolka;
+			if (wpis.Typ == typeof(RadioButton))
+				this.modul[wpis.Klucz] = this.modul.GetRadioData(control);
+			else if (wpis.Typ == typeof(CheckBox))
+				this.modul[wpis.Klucz] = this.modul.GetCheckBoxData(control);
+			else if (wpis.Typ == typeof(string))
+				this.modul[wpis.Klucz] = control.Text;
+			else if (wpis.Typ == typeof(int))
+				this.modul[wpis.Klucz] = (int)((NumericUpDown)control).Value;
+			else if (wpis.Typ == typeof(bool))
+				this.modul[wpis.Klucz] = ((CheckBox)control).Checked;
 		}
 	}
 
 	public void Set() {
-		for (int i = 0; i < this.klucze.Count; i++) {
-			Control control = this.kontrolki[i];
-			if (this.typy[i] == typeof(RadioButton))
-				this.modul.SetRadioData(this.klucze[i], control);
-			else if (this.typy[i] == typeof(CheckBox))
-				this.modul.SetCheckBoxData(this.klucze[i], control);
-			else if (this.typy[i] == typeof(string))
-				control.Text = this.modul.GetString(this.klucze[i]);
-			else if (this.typy[i] == typeof(int))
-				((NumericUpDown)control).Value = this.modul.GetInt(this.klucze[i]);
-			else if (this.typy[i] == typeof(bool))
-				((CheckBox)control).Checked = this.modul.GetBool(this.klucze[i]);
+		foreach (Wpis wpis in this.wpisy) {
+			Control control = wpis.Kontrolka;
+			if (wpis.Typ == typeof(RadioButton))
+				this.modul.SetRadioData(wpis.Klucz, control);
+			else if (wpis.Typ == typeof(CheckBox))
+				this.modul.SetCheckBoxData(wpis.Klucz, control);
+			else if (wpis.Typ == typeof(string))
+				control.Text = this.modul.GetString(wpis.Klucz);
+			else if (wpis.Typ == typeof(int))
+				((NumericUpDown)control).Value = this.modul.GetInt(wpis.Klucz);
+			else if (wpis.Typ == typeof(bool))
+				((CheckBox)control).Checked = this.modul.GetBool(wpis.Klucz);
 		}
 	}
 }
