@@ -1633,15 +1633,16 @@ namespace Lormebex.EKGDorosly
 			if (!EmptyAll(LP_OPUSZKA_KEY, LP_USTEPUJACA_KEY, LP_LUK_KEY, LP_ZSTEPUJACA_KEY))
 			{
 				render.Write("Aorta - szerokość: ");
+				string szerokosc = "";
 				if (!EmptyVal(LP_OPUSZKA_KEY))
-					render.Write("opuszka " + GetDouble(LP_OPUSZKA_KEY).ToString(AbstractDataModule.INV)  + "\u00A0mm, ");
+					szerokosc += ", opuszka " + GetDouble(LP_OPUSZKA_KEY).ToString(AbstractDataModule.INV)  + "\u00A0mm";
 				if (!EmptyVal(LP_USTEPUJACA_KEY))
-					render.Write("wstępująca " + GetDouble(LP_USTEPUJACA_KEY).ToString(AbstractDataModule.INV)  + "\u00A0mm, ");
+					szerokosc += ", wstępująca " + GetDouble(LP_USTEPUJACA_KEY).ToString(AbstractDataModule.INV)  + "\u00A0mm";
 				if (!EmptyVal(LP_LUK_KEY))
-					render.Write("łuk " + GetDouble(LP_LUK_KEY).ToString(AbstractDataModule.INV)  + "\u00A0mm, ");
+					szerokosc += ", łuk " + GetDouble(LP_LUK_KEY).ToString(AbstractDataModule.INV)  + "\u00A0mm";
 				if (!EmptyVal(LP_ZSTEPUJACA_KEY))
-					render.Write("zstępująca " + GetDouble(LP_ZSTEPUJACA_KEY).ToString(AbstractDataModule.INV)  + "\u00A0mm. ");
-				render.Write(". ");
+					szerokosc += ", zstępująca " + GetDouble(LP_ZSTEPUJACA_KEY).ToString(AbstractDataModule.INV)  + "\u00A0mm";
+				render.Write(szerokosc.Substring(2) + ". ");
 			}
 			if (GetBool(LP_ZYLY_OB_KEY))
 			{
@@ -2093,7 +2094,7 @@ namespace Lormebex.EKGDorosly
 				}
 				str = Strings.GetCombination(mode, Strings.EKGDorosly.ZALECENIA);
 				if(outEx != "")
-					str += ", " + outEx;
+					str += (str != "" ? ", " : "") + outEx;
 
 				render.Font(Render.DefaultBoldFont);
 				render.Write("Zalecenia diagnostyczne: ");

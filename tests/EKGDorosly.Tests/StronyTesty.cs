@@ -88,6 +88,7 @@ namespace Lormebex.EKGDorosly.Testy
 			Pomocnik.Wybierz(page5.AortaGroup, "nieprawidłowy");
 			page5.AortaNieprawidlowa.Text = "poszerzona";
 			page5.Opuszka.Text = "30";
+			page5.Luk.Text = "28";
 			page5.ZylyCheck.Checked = true;
 			Pomocnik.Wybierz(page5.ZylyGroup, "nieprawidłowy");
 			page5.ZylyNieprawidlowe.Text = "turbulentny";
@@ -97,7 +98,10 @@ namespace Lormebex.EKGDorosly.Testy
 			string raport = okno.Raport().ToString();
 			Assert.Contains("Wielkość znacznie powiększona. ", raport);
 			Assert.Contains("Ujście żył płucnych: prawidłowe: typowe. Aorta - przepływ naczyniowy: nieprawidłowy: poszerzona. ", raport);
-			Assert.Contains("Aorta - szerokość: opuszka 30\u00A0mm, . Żyły płucne - przepływ naczyniowy: nieprawidłowy: turbulentny. ", raport);
+			Assert.Contains("Aorta - szerokość: opuszka 30\u00A0mm, łuk 28\u00A0mm. Żyły płucne - przepływ naczyniowy: nieprawidłowy: turbulentny. ", raport);
+
+			page5.Zstepujaca.Text = "25";
+			Assert.Contains("łuk 28\u00A0mm, zstępująca 25\u00A0mm. Żyły", okno.Raport().ToString());
 		}
 
 		[Fact]
@@ -250,6 +254,10 @@ namespace Lormebex.EKGDorosly.Testy
 			page10.InneZalecenia.Text = "RTG klatki piersiowej";
 
 			Assert.Contains("Zalecenia diagnostyczne: badanie przezprzełykowe, badanie kontrolne za rok, RTG klatki piersiowej\n", okno.Raport().ToString());
+
+			page10.checkBox1.Checked = false;
+			page10.checkBox4.Checked = false;
+			Assert.Contains("Zalecenia diagnostyczne: RTG klatki piersiowej\n", okno.Raport().ToString());
 		}
 
 		[Fact]
