@@ -66,6 +66,8 @@ public class MainForm: Form {
 				};
 		}
 		podglad.ShowDialog(this);
+		podglad.Document.Dispose();
+		podglad.Dispose();
 	}
 }
 }

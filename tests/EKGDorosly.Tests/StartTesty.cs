@@ -29,5 +29,30 @@ namespace Lormebex.EKGDorosly.Testy
 			Assert.Contains("Zastawka dwupłatkowa. ", okno.Raport().ToString());
 			Assert.Single(Pomocnik.Drukuj(okno.Raport()));
 		}
+
+		[Fact]
+		public void Podglad_ZamknietyPodgladZwalniaOknoIDokument()
+		{
+			MainForm okno = Program.UtworzOkno();
+			okno.Show();
+			bool oknoZwolnione = false, dokumentZwolniony = false;
+			Timer zegar = new Timer();
+			zegar.Tick += delegate {
+				foreach (Form form in Application.OpenForms)
+					if (form is PrintPreviewDialog) {
+						zegar.Stop();
+						form.Disposed += delegate { oknoZwolnione = true; };
+						((PrintPreviewDialog)form).Document.Disposed += delegate { dokumentZwolniony = true; };
+						form.Close();
+						break;
+					}
+			};
+			zegar.Start();
+			okno.PodgladButton.PerformClick();
+			okno.Dispose();
+
+			Assert.True(oknoZwolnione);
+			Assert.True(dokumentZwolniony);
+		}
 	}
 }
