@@ -775,7 +775,7 @@ namespace Lormebex.EKGDorosly
 			map.Register(WALL_SUMA_KEY, page12.Suma, typeof(string));
 			map.Register(WALL_LICZBA_KEY, page12.Liczba, typeof(string));
 			map.Register(WALL_INDEX_KEY, page12.Wall, typeof(string));
-			map.Register(WALL_OB_KEY, page12.WallCHeck, typeof(bool));
+			map.Register(WALL_OB_KEY, page12.WallCheck, typeof(bool));
 			return map;
 		}
 

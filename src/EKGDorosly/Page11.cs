@@ -16,7 +16,7 @@ namespace Lormebex.EKGDorosly
         public RadioButton radioButton18;
         public RadioButton radioButton19;
         public Panel CzynnoscPanel;
-        public CheckBox InnaCzynnoscRadio;
+        public CheckBox InnaCzynnoscCheck;
         public RadioButton radioButton10;
         public RadioButton radioButton11;
         public RadioButton radioButton13;
@@ -36,7 +36,7 @@ namespace Lormebex.EKGDorosly
         public RadioButton radioButton5;
         public CheckBox ZaburzenieTylnejCheck;
         public Panel ZaburzenieTylnejPanel;
-        public RadioButton ZaburzenieTylneJradio;
+        public RadioButton ZaburzenieTylnejRadio;
         public RadioButton radioButton6;
         public TextBox ZaburzenieTylnej;
         public RadioButton radioButton7;
@@ -110,7 +110,7 @@ namespace Lormebex.EKGDorosly
 			this.UposledzonaPanel = new System.Windows.Forms.Panel();
 			this.R3 = new System.Windows.Forms.CheckBox();
 			this.InnaCzynnosc = new System.Windows.Forms.TextBox();
-			this.InnaCzynnoscRadio = new System.Windows.Forms.CheckBox();
+			this.InnaCzynnoscCheck = new System.Windows.Forms.CheckBox();
 			this.R1 = new System.Windows.Forms.CheckBox();
 			this.R2 = new System.Windows.Forms.CheckBox();
 			this.radioButton10 = new System.Windows.Forms.RadioButton();
@@ -129,7 +129,7 @@ namespace Lormebex.EKGDorosly
 			this.radioButton5 = new System.Windows.Forms.RadioButton();
 			this.ZaburzenieTylnejCheck = new System.Windows.Forms.CheckBox();
 			this.ZaburzenieTylnejPanel = new System.Windows.Forms.Panel();
-			this.ZaburzenieTylneJradio = new System.Windows.Forms.RadioButton();
+			this.ZaburzenieTylnejRadio = new System.Windows.Forms.RadioButton();
 			this.radioButton6 = new System.Windows.Forms.RadioButton();
 			this.ZaburzenieTylnej = new System.Windows.Forms.TextBox();
 			this.radioButton7 = new System.Windows.Forms.RadioButton();
@@ -267,7 +267,7 @@ namespace Lormebex.EKGDorosly
 			// 
 			// UposledzonaPanel
 			// 
-			this.UposledzonaPanel.Controls.Add(this.InnaCzynnoscRadio);
+			this.UposledzonaPanel.Controls.Add(this.InnaCzynnoscCheck);
 			this.UposledzonaPanel.Controls.Add(this.R3);
 			this.UposledzonaPanel.Controls.Add(this.R2);
 			this.UposledzonaPanel.Controls.Add(this.R1);
@@ -297,15 +297,15 @@ namespace Lormebex.EKGDorosly
 			this.InnaCzynnosc.TabIndex = 4;
 			this.InnaCzynnosc.Text = "";
 			// 
-			// InnaCzynnoscRadio
+			// InnaCzynnoscCheck
 			// 
-			this.InnaCzynnoscRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.InnaCzynnoscRadio.Location = new System.Drawing.Point(240, 0);
-			this.InnaCzynnoscRadio.Name = "InnaCzynnoscRadio";
-			this.InnaCzynnoscRadio.Size = new System.Drawing.Size(56, 24);
-			this.InnaCzynnoscRadio.TabIndex = 3;
-			this.InnaCzynnoscRadio.Text = "inne";
-			this.InnaCzynnoscRadio.CheckedChanged += new System.EventHandler(this.InnaCzynnoscRadio_CheckedChanged);
+			this.InnaCzynnoscCheck.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.InnaCzynnoscCheck.Location = new System.Drawing.Point(240, 0);
+			this.InnaCzynnoscCheck.Name = "InnaCzynnoscCheck";
+			this.InnaCzynnoscCheck.Size = new System.Drawing.Size(56, 24);
+			this.InnaCzynnoscCheck.TabIndex = 3;
+			this.InnaCzynnoscCheck.Text = "inne";
+			this.InnaCzynnoscCheck.CheckedChanged += new System.EventHandler(this.InnaCzynnoscCheck_CheckedChanged);
 			// 
 			// R1
 			// 
@@ -478,7 +478,7 @@ namespace Lormebex.EKGDorosly
 			// 
 			// ZaburzenieTylnejPanel
 			// 
-			this.ZaburzenieTylnejPanel.Controls.Add(this.ZaburzenieTylneJradio);
+			this.ZaburzenieTylnejPanel.Controls.Add(this.ZaburzenieTylnejRadio);
 			this.ZaburzenieTylnejPanel.Controls.Add(this.radioButton6);
 			this.ZaburzenieTylnejPanel.Controls.Add(this.ZaburzenieTylnej);
 			this.ZaburzenieTylnejPanel.Controls.Add(this.radioButton7);
@@ -490,15 +490,15 @@ namespace Lormebex.EKGDorosly
 			this.ZaburzenieTylnejPanel.Size = new System.Drawing.Size(536, 48);
 			this.ZaburzenieTylnejPanel.TabIndex = 6;
 			// 
-			// ZaburzenieTylneJradio
+			// ZaburzenieTylnejRadio
 			// 
-			this.ZaburzenieTylneJradio.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.ZaburzenieTylneJradio.Location = new System.Drawing.Point(152, 24);
-			this.ZaburzenieTylneJradio.Name = "ZaburzenieTylneJradio";
-			this.ZaburzenieTylneJradio.Size = new System.Drawing.Size(48, 24);
-			this.ZaburzenieTylneJradio.TabIndex = 4;
-			this.ZaburzenieTylneJradio.Text = "inne";
-			this.ZaburzenieTylneJradio.CheckedChanged += new System.EventHandler(this.ZaburzenieTylneJradio_CheckedChanged);
+			this.ZaburzenieTylnejRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.ZaburzenieTylnejRadio.Location = new System.Drawing.Point(152, 24);
+			this.ZaburzenieTylnejRadio.Name = "ZaburzenieTylnejRadio";
+			this.ZaburzenieTylnejRadio.Size = new System.Drawing.Size(48, 24);
+			this.ZaburzenieTylnejRadio.TabIndex = 4;
+			this.ZaburzenieTylnejRadio.Text = "inne";
+			this.ZaburzenieTylnejRadio.CheckedChanged += new System.EventHandler(this.ZaburzenieTylnejRadio_CheckedChanged);
 			// 
 			// radioButton6
 			// 
@@ -741,9 +741,9 @@ namespace Lormebex.EKGDorosly
 		}
 		#endregion
 
-        private void InnaCzynnoscRadio_CheckedChanged(object sender, System.EventArgs e)
+        private void InnaCzynnoscCheck_CheckedChanged(object sender, System.EventArgs e)
         {
-            InnaCzynnosc.Enabled=InnaCzynnoscRadio.Checked;
+            InnaCzynnosc.Enabled=InnaCzynnoscCheck.Checked;
 
         }
 
@@ -767,9 +767,9 @@ namespace Lormebex.EKGDorosly
             ZaburzeniePrzedniejPanel.Enabled=ZaburzeniePrzedniejCheck.Checked;
         }
 
-        private void ZaburzenieTylneJradio_CheckedChanged(object sender, System.EventArgs e)
+        private void ZaburzenieTylnejRadio_CheckedChanged(object sender, System.EventArgs e)
         {
-            ZaburzenieTylnej.Enabled=ZaburzenieTylneJradio.Checked;
+            ZaburzenieTylnej.Enabled=ZaburzenieTylnejRadio.Checked;
         }
 
         private void ZaburzenieTylnejCheck_CheckedChanged(object sender, System.EventArgs e)

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Globalization;
 
 public class Page12: UserControl {
-	public CheckBox WallCHeck;
+	public CheckBox WallCheck;
 	public Label label1;
 	public Label label2;
 	public NumericUpDown S1;
@@ -60,7 +60,7 @@ public class Page12: UserControl {
 	}
 
 	private void InitializeComponent() {
-		this.WallCHeck = new CheckBox();
+		this.WallCheck = new CheckBox();
 		this.label1 = new Label();
 		this.label2 = new Label();
 		this.S1 = new NumericUpDown();
@@ -109,10 +109,10 @@ public class Page12: UserControl {
 		this.label27 = new Label();
 		this.Wall = new TextBox();
 		base.SuspendLayout();
-		this.WallCHeck.Location = new Point(0, 0);
-		this.WallCHeck.Size = new Size(250, 24);
-		this.WallCHeck.TabIndex = 0;
-		this.WallCHeck.Text = "Wall motion score wg. ASE";
+		this.WallCheck.Location = new Point(0, 0);
+		this.WallCheck.Size = new Size(250, 24);
+		this.WallCheck.TabIndex = 0;
+		this.WallCheck.Text = "Wall motion score wg. ASE";
 		this.label1.Location = new Point(0, 27);
 		this.label1.Size = new Size(180, 20);
 		this.label1.TabIndex = 1;
@@ -321,7 +321,7 @@ public class Page12: UserControl {
 		this.Wall.Location = new Point(556, 194);
 		this.Wall.Size = new Size(48, 20);
 		this.Wall.TabIndex = 47;
-		base.Controls.Add(this.WallCHeck);
+		base.Controls.Add(this.WallCheck);
 		base.Controls.Add(this.label1);
 		base.Controls.Add(this.label2);
 		base.Controls.Add(this.S1);

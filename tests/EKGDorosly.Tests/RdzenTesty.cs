@@ -45,13 +45,13 @@ namespace Lormebex.EKGDorosly.Testy
 		{
 			Page11 page11 = new Page11();
 			page11.R1.Checked = true;
-			page11.InnaCzynnoscRadio.Checked = true;
+			page11.InnaCzynnoscCheck.Checked = true;
 			Assert.Equal(9, modul.GetCheckBoxData(page11.UposledzonaPanel));
 
 			modul["klucz"] = 6;
 			modul.SetCheckBoxData("klucz", page11.UposledzonaPanel);
 			Assert.Equal(new[] {false, true, true, false},
-				new[] {page11.R1.Checked, page11.R2.Checked, page11.R3.Checked, page11.InnaCzynnoscRadio.Checked});
+				new[] {page11.R1.Checked, page11.R2.Checked, page11.R3.Checked, page11.InnaCzynnoscCheck.Checked});
 		}
 
 		[Fact]

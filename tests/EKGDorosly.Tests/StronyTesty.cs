@@ -191,7 +191,7 @@ namespace Lormebex.EKGDorosly.Testy
 			Page11 page11 = Strona<Page11>();
 			page11.UposlRadio.Checked = true;
 			page11.R1.Checked = true;
-			page11.InnaCzynnoscRadio.Checked = true;
+			page11.InnaCzynnoscCheck.Checked = true;
 			page11.InnaCzynnosc.Text = "dyssynchronia";
 
 			Assert.Contains("Czynność mięśnia sercowego: upośledzona: hypokineza, dyssynchronia. ", okno.Raport().ToString());
@@ -201,7 +201,7 @@ namespace Lormebex.EKGDorosly.Testy
 		public void Page12_WallMotionWRaporcie()
 		{
 			Page12 page12 = Strona<Page12>();
-			page12.WallCHeck.Checked = true;
+			page12.WallCheck.Checked = true;
 			page12.S1.Value = 2;
 			page12.S5.Value = 3;
 
