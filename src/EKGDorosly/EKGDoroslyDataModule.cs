@@ -112,7 +112,7 @@ namespace Lormebex.EKGDorosly
 		public static readonly string ZA_GRADIENT_MAX_KEY = "za_grad_max";
 		public static readonly string ZA_GRADIENT_MIN_KEY = "za_grad_min";
 		public static readonly string ZA_PREDKOSC_MAX_KEY = "za_pred_max";
-		public static readonly string ZA_PREDKOSX_MIN_KEY = "za_Pred_min";
+		public static readonly string ZA_PREDKOSC_MIN_KEY = "za_Pred_min";
 		public static readonly string ZA_POLE_KEY = "za_pole";
 
 		public static readonly string ZA_KOMENT_KEY = "za_koment";
@@ -180,7 +180,7 @@ namespace Lormebex.EKGDorosly
 		public static readonly string ZP_NIEDOMYKALNOSC_KEY = "zp_niedo";
 		public static readonly string ZP_PIERSCIEN_KEY = "zp_piersc";
 		public static readonly string ZP_ZWEZENIE_KEY = "zp_zwez";
-		public static readonly string ZP_ZWEZENIE_TZT_KEY = "zp_zwez_txt";
+		public static readonly string ZP_ZWEZENIE_TXT_KEY = "zp_zwez_txt";
 		public static readonly string ZP_PIEN_KEY = "zp_pien";
 		public static readonly string ZP_GRADIENT_MAX_KEY = "zp_grad_max";
 		public static readonly string ZP_GRADIENT_MIN_KEY = "zp_grad_min";
@@ -342,7 +342,7 @@ namespace Lormebex.EKGDorosly
 			this[ZA_GRADIENT_MAX_KEY] = 0.0;
 			this[ZA_GRADIENT_MIN_KEY] = 0.0;
 			this[ZA_PREDKOSC_MAX_KEY] = 0.0;
-			this[ZA_PREDKOSX_MIN_KEY] = 0.0;
+			this[ZA_PREDKOSC_MIN_KEY] = 0.0;
 			this[ZA_POLE_KEY] = 0.0;
 
 			this[ZA_KOMENT_KEY] = "";
@@ -408,7 +408,7 @@ namespace Lormebex.EKGDorosly
 			this[ZP_NIEDOMYKALNOSC_KEY] = 1;
 			this[ZP_PIERSCIEN_KEY] = 0.0;
 			this[ZP_ZWEZENIE_KEY] = 2;
-			this[ZP_ZWEZENIE_TZT_KEY] = "";
+			this[ZP_ZWEZENIE_TXT_KEY] = "";
 			this[ZP_PIEN_KEY] = 0.0;
 			this[ZP_GRADIENT_MAX_KEY] = 0.0;
 			this[ZP_GRADIENT_MIN_KEY] = 0.0;
@@ -607,7 +607,7 @@ namespace Lormebex.EKGDorosly
 				this[ZA_GRADIENT_MAX_KEY] = page4.GradientMaks.DoubleValue;
 				this[ZA_GRADIENT_MIN_KEY] = page4.GradientSred.DoubleValue;
 				this[ZA_PREDKOSC_MAX_KEY] = page4.PredkoscMaks.DoubleValue;
-				this[ZA_PREDKOSX_MIN_KEY] = page4.PredkoscSred.DoubleValue;
+				this[ZA_PREDKOSC_MIN_KEY] = page4.PredkoscSred.DoubleValue;
 				this[ZA_POLE_KEY] = page4.Pole.DoubleValue;
 
 				this[ZA_KOMENT_KEY] = page4.Komentarz.Text;
@@ -701,7 +701,7 @@ namespace Lormebex.EKGDorosly
 				this[ZP_NIEDOMYKALNOSC_KEY] = GetRadioData(page8.NiedomykalnoscGroup);
 				this[ZP_PIERSCIEN_KEY] = page8.Srednica.DoubleValue;
 				this[ZP_ZWEZENIE_KEY] = GetRadioData(page8.ZwezeniePanel);
-				this[ZP_ZWEZENIE_TZT_KEY] = page8.Zwezenie.Text;
+				this[ZP_ZWEZENIE_TXT_KEY] = page8.Zwezenie.Text;
 				this[ZP_PIEN_KEY] = page8.Pien.DoubleValue;
 				this[ZP_GRADIENT_MAX_KEY] = page8.GradientMaks.DoubleValue;
 				this[ZP_GRADIENT_MIN_KEY] = page8.GradientSred.DoubleValue;
@@ -889,7 +889,7 @@ namespace Lormebex.EKGDorosly
 				this.SetNumeric(ZA_GRADIENT_MAX_KEY, page4.GradientMaks);
 				this.SetNumeric(ZA_GRADIENT_MIN_KEY, page4.GradientSred);
 				this.SetNumeric(ZA_PREDKOSC_MAX_KEY, page4.PredkoscMaks);
-				this.SetNumeric(ZA_PREDKOSX_MIN_KEY, page4.PredkoscSred);
+				this.SetNumeric(ZA_PREDKOSC_MIN_KEY, page4.PredkoscSred);
 				this.SetNumeric(ZA_POLE_KEY, page4.Pole);
 
 				page4.Komentarz.Text = this.GetString(ZA_KOMENT_KEY);
@@ -983,7 +983,7 @@ namespace Lormebex.EKGDorosly
 				this.SetRadioData(ZP_NIEDOMYKALNOSC_KEY, page8.NiedomykalnoscGroup);
 				this.SetNumeric(ZP_PIERSCIEN_KEY, page8.Srednica);
 				this.SetRadioData(ZP_ZWEZENIE_KEY, page8.ZwezeniePanel);
-				page8.Zwezenie.Text = this.GetString(ZP_ZWEZENIE_TZT_KEY);
+				page8.Zwezenie.Text = this.GetString(ZP_ZWEZENIE_TXT_KEY);
 				this.SetNumeric(ZP_PIEN_KEY, page8.Pien);
 				this.SetNumeric(ZP_GRADIENT_MAX_KEY, page8.GradientMaks);
 				this.SetNumeric(ZP_GRADIENT_MIN_KEY, page8.GradientSred);
@@ -1526,12 +1526,12 @@ namespace Lormebex.EKGDorosly
 			}
 
 
-			if (!EmptyAll(ZA_PREDKOSC_MAX_KEY, ZA_PREDKOSX_MIN_KEY, ZA_GRADIENT_MAX_KEY, ZA_GRADIENT_MIN_KEY))
+			if (!EmptyAll(ZA_PREDKOSC_MAX_KEY, ZA_PREDKOSC_MIN_KEY, ZA_GRADIENT_MAX_KEY, ZA_GRADIENT_MIN_KEY))
 			{
 				render.Write("Prędkość: maksymalna ");
 				render.Write(GetDouble(ZA_PREDKOSC_MAX_KEY).ToString("0.##",  culture) + "\u00A0cm/s, ");
 				render.Write("średnia ");
-				render.Write(GetDouble(ZA_PREDKOSX_MIN_KEY).ToString("0.##",  culture) + "\u00A0cm/s. ");
+				render.Write(GetDouble(ZA_PREDKOSC_MIN_KEY).ToString("0.##",  culture) + "\u00A0cm/s. ");
 				render.Write("Gradient: maksymalny ");
 				render.Write(GetDouble(ZA_GRADIENT_MAX_KEY).ToString("0.##",  culture) + "\u00A0mmHg, ");
 				render.Write("średni ");
@@ -1885,7 +1885,7 @@ namespace Lormebex.EKGDorosly
 			render.Write("Wielkość ");
 			if (GetInt(PP_WIELKOSC_KEY) != 1)
 				render.Font(Render.DefaultUnderlineFont);
-			render.Write(Strings.GetString(GetInt(PP_WIELKOSC_KEY), Strings.EKGDorosly.PP_WIElKOSC));
+			render.Write(Strings.GetString(GetInt(PP_WIELKOSC_KEY), Strings.EKGDorosly.PP_WIELKOSC));
 			render.Font(Render.DefaultFont);
 			render.Write(". ");
 
@@ -1954,7 +1954,7 @@ namespace Lormebex.EKGDorosly
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("Zwężenie_zastawki ");
 				render.Font(Render.DefaultFont);
-				render.Write(GetString(ZP_ZWEZENIE_TZT_KEY));
+				render.Write(GetString(ZP_ZWEZENIE_TXT_KEY));
 				render.Write(". ");
 			}
 

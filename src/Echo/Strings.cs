@@ -33,7 +33,7 @@ public class Strings {
 		public static readonly string[] LK_ZAKRES = {"przegrody międzykomorowej", "ściany przedniej", "ściany tylnej", "ściany bocznej", "ściany dolnej"};
 		public static readonly string[] LK_ZABURZENIA = {"wszystkich poziomów", "poziomu podstawowego", "poziomu środkowego", "poziomu koniuszkowego"};
 		public static readonly string[] LP_WIELKOSC = {"prawidłowa", "powiększona", "znacznie powiększona"};
-		public static readonly string[] PP_WIElKOSC = LP_WIELKOSC;
+		public static readonly string[] PP_WIELKOSC = LP_WIELKOSC;
 		public static readonly string[] PK_WIELKOSC = {"prawidłowa", "powiększona", "znacznie powiększona", "zmniejszona"};
 		public static readonly string[] PK_KURCZLIWOSC = {"prawidłowa", "obniżona", "znacznie obniżona"};
 		public static readonly string[] PK_ZMNIEJSZENIE_KURCZ = {"ściany wolnej", "koniuszka", "drogi odpływu"};
