@@ -1132,8 +1132,7 @@ namespace Lormebex.EKGDorosly
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("Przerost_przegrody ");
 				render.Font(Render.DefaultFont);
-				int modeP = GetInt(LK_PRZEROST_RODZAJ_KEY);
-				render.Write(Strings.GetString(modeP + 1, Strings.EKGDorosly.LK_PRZEROST));
+				render.Write(Strings.GetString(GetInt(LK_PRZEROST_RODZAJ_KEY) + 1, Strings.EKGDorosly.LK_PRZEROST));
 				render.Write(". ");
 			}
 			render.Write("Tylna ściana: grubość (LVPW): ");
@@ -1260,15 +1259,14 @@ namespace Lormebex.EKGDorosly
 			render.Font(Render.DefaultFont);
 			render.Write(". ");
 
-			int zakres=0, modeZ = GetInt(ENABLED_ZABURZENIA_KEY);
+			int modeZ = GetInt(ENABLED_ZABURZENIA_KEY);
 
 			if ((modeZ | 1) == modeZ)
 			{
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("Zaburzenie_kurczliwości_w_zakresie ");
 				render.Font(Render.DefaultFont);
-				zakres = 0;
-				render.Write(Strings.GetString(zakres + 1, Strings.EKGDorosly.LK_ZAKRES) + " ");
+				render.Write(Strings.GetString(1, Strings.EKGDorosly.LK_ZAKRES) + " ");
 				if (GetInt(LK_ZABURZENIE_KEY_0) != 5)
 					render.Write(Strings.GetString(GetInt(LK_ZABURZENIE_KEY_0), Strings.EKGDorosly.LK_ZABURZENIA));
 				else
@@ -1280,8 +1278,7 @@ namespace Lormebex.EKGDorosly
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("Zaburzenie_kurczliwości_w_zakresie ");
 				render.Font(Render.DefaultFont);
-				zakres = 1;
-				render.Write(Strings.GetString(zakres + 1, Strings.EKGDorosly.LK_ZAKRES) + " ");
+				render.Write(Strings.GetString(2, Strings.EKGDorosly.LK_ZAKRES) + " ");
 				if (GetInt(LK_ZABURZENIE_KEY_1) != 5)
 					render.Write(Strings.GetString(GetInt(LK_ZABURZENIE_KEY_1), Strings.EKGDorosly.LK_ZABURZENIA));
 				else
@@ -1293,8 +1290,7 @@ namespace Lormebex.EKGDorosly
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("Zaburzenie_kurczliwości_w_zakresie ");
 				render.Font(Render.DefaultFont);
-				zakres = 2;
-				render.Write(Strings.GetString(zakres + 1, Strings.EKGDorosly.LK_ZAKRES) + " ");
+				render.Write(Strings.GetString(3, Strings.EKGDorosly.LK_ZAKRES) + " ");
 				if (GetInt(LK_ZABURZENIE_KEY_2) != 5)
 					render.Write(Strings.GetString(GetInt(LK_ZABURZENIE_KEY_2), Strings.EKGDorosly.LK_ZABURZENIA));
 				else
@@ -1306,8 +1302,7 @@ namespace Lormebex.EKGDorosly
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("Zaburzenie_kurczliwości_w_zakresie ");
 				render.Font(Render.DefaultFont);
-				zakres = 3;
-				render.Write(Strings.GetString(zakres + 1, Strings.EKGDorosly.LK_ZAKRES) + " ");
+				render.Write(Strings.GetString(4, Strings.EKGDorosly.LK_ZAKRES) + " ");
 				if (GetInt(LK_ZABURZENIE_KEY_3) != 5)
 					render.Write(Strings.GetString(GetInt(LK_ZABURZENIE_KEY_3), Strings.EKGDorosly.LK_ZABURZENIA));
 				else
@@ -1320,8 +1315,7 @@ namespace Lormebex.EKGDorosly
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("Zaburzenie_kurczliwości_w_zakresie ");
 				render.Font(Render.DefaultFont);
-				zakres = 4;
-				render.Write(Strings.GetString(zakres + 1, Strings.EKGDorosly.LK_ZAKRES) + " ");
+				render.Write(Strings.GetString(5, Strings.EKGDorosly.LK_ZAKRES) + " ");
 				if (GetInt(LK_ZABURZENIE_KEY_4) != 5)
 					render.Write(Strings.GetString(GetInt(LK_ZABURZENIE_KEY_4), Strings.EKGDorosly.LK_ZABURZENIA));
 				else
@@ -1706,10 +1700,10 @@ namespace Lormebex.EKGDorosly
 				render.Write("Segment koniuszkowy 17: " + GetInt(WALL_S17_KEY).ToString() + " pkt.");
 				render.NewLine();
 				render.Write("Suma punktów w analizowanych segmentach: ");
-				render.Write(GetString(WALL_SUMA_KEY).ToString());
+				render.Write(GetString(WALL_SUMA_KEY));
 				render.Write(". ");
 				render.Write("Liczba analizowanych segmentów: ");
-				render.Write(GetString(WALL_LICZBA_KEY).ToString());
+				render.Write(GetString(WALL_LICZBA_KEY));
 				render.Write(". ");
 				render.Write("Wall Motion Score Index: ");
 				render.Write(GetString(WALL_INDEX_KEY));

@@ -718,9 +718,8 @@ public class Page4: UserControl {
 	}
 
 	private void ObliczGradient(NumericTextBox predkosc, NumericTextBox gradient) {
-		double doubleValue = predkosc.DoubleValue;
-		double num = 4.0 * doubleValue * doubleValue;
-		gradient.Text = num.ToString("0.##", CultureInfo.InvariantCulture);
+		double wartosc = predkosc.DoubleValue;
+		gradient.Text = (4.0 * wartosc * wartosc).ToString("0.##", CultureInfo.InvariantCulture);
 	}
 
 	private void PredkoscMaks_TextChanged(object sender, EventArgs e) {
